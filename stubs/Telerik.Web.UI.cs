@@ -22,11 +22,12 @@ namespace Telerik.Web.UI
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            NeedDataSource(this, new GridNeedDataSourceEventArgs());
+            Rebind();
         }
 
         public void Rebind()
         {
+            NeedDataSource(this, new GridNeedDataSourceEventArgs());
             DataBind();
         }
 
